@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// Constants are compiled into callers, so changing a value requires recompiling them.
 /// </summary>
